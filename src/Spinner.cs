@@ -65,6 +65,39 @@ namespace LCARS_Terminal {
         /// </summary>
         public event EventHandler<ScrollActionEventArgs> ScrollAction;
 
+        public Spinner() {
+            this.InitializeComponent();
+        }
+
+        public void InitializeComponent() {
+            if (!this._contentLoaded) {
+                this._contentLoaded = true;
+                Application.LoadComponent(this, new Uri("/Spinner;component/src/spinner.xaml", UriKind.Relative));
+            }
+        }
+
+        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: this.gridMain = (Grid)target; return;
+                case 2: this.grid = (Grid)target; return;
+                case 3: this.image = (Image)target; return;
+                case 4: this.cvsScroll = (Canvas)target; return;
+                case 5: this.btnArrowLeft = (LCARSButton)target; return;
+                case 6: this.btnScrollLeft = (LCARSButton)target; return;
+                case 7: this.btnArrowUp = (LCARSButton)target; return;
+                case 8: this.btnScrollUp = (LCARSButton)target; return;
+                case 9: this.btnArrowRight = (LCARSButton)target; return;
+                case 10: this.btnScrollRight = (LCARSButton)target; return;
+                case 11: this.btnArrowDown = (LCARSButton)target; return;
+                case 12: this.btnScrollDown = (LCARSButton)target; return;
+                case 13: this.btnComputer = (LCARSButton)target; return;
+                case 14: this.btnRecycle = (LCARSButton)target; return;
+                case 15: this.btnNetwork = (LCARSButton)target; return;
+                case 16: this.btnScreenSaver = (LCARSButton)target; return;
+            }
+            this._contentLoaded = true;
+        }
+
         public class ScrollActionEventArgs : System.EventArgs {
 
             /// <summary>

@@ -1,0 +1,5 @@
+namespace LCARS_Terminal {
+    using System.Windows.Controls;
+
+    public class LCARSButton : Button { }
+}

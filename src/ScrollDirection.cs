@@ -1,0 +1,3 @@
+namespace LCARS_Terminal {
+    public enum ScrollDirection { Left, Up, Right, Down }
+}
