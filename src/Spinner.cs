@@ -67,6 +67,12 @@ namespace LCARS_Terminal {
 
         public Spinner() {
             this.InitializeComponent();
+            this.scrollDelta = 10;
+            LCARSButton[] buttons = { this.btnArrowLeft, this.btnScrollLeft, this.btnArrowUp, this.btnScrollUp, this.btnArrowRight, this.btnScrollRight, this.btnArrowDown, this.btnScrollDown };
+            for (int i = 0; i < buttons.Length; i++) {
+                var direction = (ScrollDirection)(i / 2);
+                buttons[i].Click += (sender, e) => this.ScrollAction?.Invoke(this, new ScrollActionEventArgs { Delta = this.scrollDelta, Direction = direction });
+            }
         }
 
         public void InitializeComponent() {
